@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DALNELIO;
@@ -128,13 +129,21 @@ public class AccessorTests
     }
 
     [Fact]
-    public void CancelFromProgressStopsTheTransfer()
+    public void ProgressRisesToTheEndAndCancelStopsTheTransfer()
     {
-        File.WriteAllBytes(Path.Combine(standIn.Data, "libraries/t1/big.bin"), new byte[20000000]);
-        var transfer = new HttpFileTransfer("http://127.0.0.1:1/");
+        string big = Path.Combine(standIn.Data, "libraries/t1/big.bin");
+        File.WriteAllBytes(big, new byte[20000000]);
+        string baseUrl = System.Configuration.ConfigurationManager.AppSettings["FileTransferBaseUrl"];
+        var transfer = new HttpFileTransfer(baseUrl);
+        var seen = new System.Collections.Generic.List<int>();
+        ProgressEvent record = () => seen.Add(transfer.PercentComplete);
+        transfer.Progress += record;
+        Assert.True(transfer.Upload("app", "t1", "t1", "upload", big));
+        Assert.True(seen.Count > 1 && seen[seen.Count - 1] == 100, string.Join(",", seen));
+        Assert.Equal(seen.OrderBy(p => p), seen);
+        transfer.Progress -= record;
         transfer.Progress += () => transfer.CancelTransfer();
-        string url = System.Configuration.ConfigurationManager.AppSettings["FileTransferBaseUrl"] + "t1/big.bin";
-        Assert.False(transfer.Download(url, Path.Combine(standIn.Data, "big.bin")));
+        Assert.False(transfer.Download(baseUrl + "t1/big.bin", Path.Combine(standIn.Data, "big.bin")));
         Assert.Equal(new[] { "The transfer was cancelled." }, transfer.Errors);
     }
 

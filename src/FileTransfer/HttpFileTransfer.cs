@@ -60,7 +60,7 @@ namespace DALNELIO.FileTransfer
                     + dirPath.Trim('/') + "/" + Path.GetFileName(localFilePath);
                 byte[] contents = File.ReadAllBytes(localFilePath);
                 // BytesSent, since ProgressPercentage counts the response as the second half.
-                client.UploadProgressChanged += (sender, e) => Report(e.TotalBytesToSend > 0 ? (int)(e.BytesSent * 100 / e.TotalBytesToSend) : 0);
+                client.UploadProgressChanged += (sender, e) => Report(contents.Length > 0 ? (int)(e.BytesSent * 100 / contents.Length) : 100);
                 client.UploadDataCompleted += (sender, e) => Completed(sender, e);
                 client.UploadDataAsync(new Uri(url), "PUT", contents);
             });
@@ -112,7 +112,7 @@ namespace DALNELIO.FileTransfer
 
         void Report(int percent)
         {
-            if (percent == PercentComplete)
+            if (percent <= PercentComplete)
                 return;
             PercentComplete = percent;
             if (Progress != null)
