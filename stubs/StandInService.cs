@@ -1,6 +1,7 @@
 // Stand-in for the UL2 library service: every operation of the project's UL2Endpoint contract, computed
 // from the request and the data folder. Not the real service; see README.md.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -225,7 +226,7 @@ namespace UL2StandIn
             return new getPagedTopLevelDirectoriesResponse { @return = new ul2DirectoryContents { directories = page, files = new string[0] } };
         }
 
-        static string[] Page(System.Collections.Generic.IEnumerable<string> names, string prefix, int offset, int limit)
+        static string[] Page(IEnumerable<string> names, string prefix, int offset, int limit)
         {
             return names.Where(n => n.StartsWith(prefix ?? "", StringComparison.Ordinal)).Skip(offset).Take(limit).ToArray();
         }
@@ -238,7 +239,7 @@ namespace UL2StandIn
 
         public getRootDirectoryNameForMemberIdResponse getRootDirectoryNameForMemberId(getRootDirectoryNameForMemberIdRequest r)
         {
-            if (!Directory.Exists(Path.Combine(data.Libraries, r.requestMemberId ?? "")) || string.IsNullOrEmpty(r.requestMemberId))
+            if (string.IsNullOrEmpty(r.requestMemberId) || !Directory.Exists(Path.Combine(data.Libraries, r.requestMemberId)))
                 throw DataFolder.Problem("No library for member " + r.requestMemberId);
             return new getRootDirectoryNameForMemberIdResponse { @return = r.requestMemberId };
         }
@@ -320,7 +321,7 @@ namespace UL2StandIn
             string source = data.Existing(r.userMemberId, r.sourceFileSystemNode, false);
             string name = string.IsNullOrEmpty(r.destinationFileName) ? Path.GetFileName(source) : r.destinationFileName;
             string folder = DataFolder.Relative(r.destinationNewFolderName);
-            var written = new System.Collections.Generic.List<string>();
+            var written = new List<string>();
             foreach (string owner in r.destinations)
             {
                 if (folder.Length > 0)

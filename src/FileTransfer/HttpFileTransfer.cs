@@ -17,6 +17,8 @@ namespace DALNELIO.FileTransfer
         readonly string baseUrl;
         WebClient current;
         bool cancelled;
+        volatile bool done;
+        AsyncCompletedEventArgs outcome;
 
         public event ProgressEvent Progress;
         public List<string> Errors { get; } = new List<string>();
@@ -59,15 +61,13 @@ namespace DALNELIO.FileTransfer
                 string url = baseUrl.TrimEnd('/') + "/" + applicationName + "/" + accountId + "/" + bucketName + "/"
                     + dirPath.Trim('/') + "/" + Path.GetFileName(localFilePath);
                 byte[] contents = File.ReadAllBytes(localFilePath);
-                // BytesSent, since ProgressPercentage counts the response as the second half.
+                // From BytesSent and the known length: ProgressPercentage counts the response as the second
+                // half, and Mono leaves TotalBytesToSend unset for data.
                 client.UploadProgressChanged += (sender, e) => Report(contents.Length > 0 ? (int)(e.BytesSent * 100 / contents.Length) : 100);
-                client.UploadDataCompleted += (sender, e) => Completed(sender, e);
+                client.UploadDataCompleted += Completed;
                 client.UploadDataAsync(new Uri(url), "PUT", contents);
             });
         }
-
-        volatile bool done;
-        AsyncCompletedEventArgs outcome;
 
         void Completed(object sender, AsyncCompletedEventArgs e)
         {
