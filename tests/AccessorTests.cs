@@ -101,6 +101,38 @@ public class AccessorTests
     }
 
     [Fact]
+    public void TheDialogShowsThePutAndItsButtonCancelsIt()
+    {
+        string local = Path.Combine(standIn.Data, "large.bin");
+        File.WriteAllBytes(local, new byte[150000000]);
+        string caption = null, status = null;
+        using (accessor.owner = new Form())
+        using (var timer = new Timer { Interval = 20 })
+        {
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = accessor.owner.OwnedForms.SingleOrDefault();
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                caption = dialog.Text;
+                status = dialog.Controls.OfType<Label>().Single().Text;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Cancel").PerformClick();
+            };
+            accessor.owner.Show();
+            timer.Start();
+            Assert.False(accessor.PutFile(local, "/t1/large.bin"));
+        }
+        Assert.Equal("Library", caption);
+        Assert.Equal("Putting", status);
+        string id, message;
+        accessor.GetErrorMsg(out id, out message);
+        Assert.Equal("FileTransfer", id);
+        Assert.Equal("The transfer was cancelled.", message);
+        Assert.False(File.Exists(Path.Combine(standIn.Data, "libraries/t1/large.bin")));
+    }
+
+    [Fact]
     public void MathMLFromEncodedMathImage()
     {
         string image = Convert.ToBase64String(Encoding.UTF8.GetBytes("<svg><metadata><math><mi>x</mi></math></metadata></svg>"));
