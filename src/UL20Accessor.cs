@@ -118,17 +118,15 @@ namespace DALNELIO
         public Int16 GetDirectories(string path, bool showShared, out string[] directs)
         {
             FileSystemNode node = Node(path);
-            string[] found = null;
-            bool ok = Call(() =>
+            if (node.ownerMemberId.Length == 0)
             {
-                if (node.ownerMemberId.Length > 0)
-                    found = client.listDirectoryContents(AccessKey, node).directories;
-                else
-                {
-                    VisibleLibraries visible = client.getVisibleLibraries(AccessKey);
-                    found = new[] { AccessKey }.Concat(visible.students).Concat(showShared ? visible.shared : new string[0]).ToArray();
-                }
-            });
+                Int16 status = GetManagedDirectories(!showShared, out directs);
+                if (status == 0)
+                    directs = new[] { AccessKey }.Concat(directs).ToArray();
+                return status;
+            }
+            string[] found = null;
+            bool ok = Call(() => found = client.listDirectoryContents(AccessKey, node).directories);
             directs = found ?? new string[0];
             return Status(ok);
         }

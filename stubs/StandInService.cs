@@ -78,12 +78,7 @@ namespace UL2StandIn
 
         public createDirectoryResponse createDirectory(createDirectoryRequest r)
         {
-            string path = data.Resolve(r.userMemberId, r.fileSystemNode, true);
-            if (File.Exists(path) || Directory.Exists(path))
-                throw DataFolder.Problem("Already exists: " + DataFolder.Display(r.fileSystemNode.ownerMemberId, r.fileSystemNode.relativePath));
-            if (!Directory.Exists(Path.GetDirectoryName(path)))
-                throw DataFolder.Problem("No such folder: " + Path.GetDirectoryName(DataFolder.Display(r.fileSystemNode.ownerMemberId, r.fileSystemNode.relativePath)));
-            Directory.CreateDirectory(path);
+            Directory.CreateDirectory(Target(r.userMemberId, r.fileSystemNode, false));
             return new createDirectoryResponse();
         }
 
@@ -298,9 +293,7 @@ namespace UL2StandIn
             string source = Path.Combine(data.Cache, DataFolder.Relative(r.fromCacheRelativePath));
             if (!File.Exists(source))
                 throw DataFolder.Problem("Not in the cache: " + r.fromCacheRelativePath);
-            string target = data.Resolve(r.userMemberId, r.ownerMemberId, r.toUlRelativePath, true);
-            if (!Directory.Exists(Path.GetDirectoryName(target)))
-                throw DataFolder.Problem("No such folder: " + Path.GetDirectoryName(DataFolder.Display(r.ownerMemberId, r.toUlRelativePath)));
+            string target = Target(r.userMemberId, new FileSystemNode { ownerMemberId = r.ownerMemberId, relativePath = r.toUlRelativePath }, true);
             if (!string.IsNullOrEmpty(r.documentGuid))
                 data.LookUp(r.documentGuid);
             if (r.zip)
