@@ -10,7 +10,8 @@ namespace DALNELIO.FileTransfer
 {
     /// <summary>
     /// File transfer over HTTP with a WebClient. Each call waits for its transfer while pumping the
-    /// message loop, so a progress dialog and its cancel button stay live.
+    /// message loop, so a progress dialog and its cancel button stay live; Progress is raised there, on
+    /// the calling thread.
     /// </summary>
     public class HttpFileTransfer : IFileTransfer
     {
@@ -18,6 +19,7 @@ namespace DALNELIO.FileTransfer
         WebClient current;
         bool cancelled;
         volatile bool done;
+        volatile int latestPercent;
         AsyncCompletedEventArgs outcome;
 
         public event ProgressEvent Progress;
@@ -48,7 +50,7 @@ namespace DALNELIO.FileTransfer
             {
                 if (password != null)
                     client.Credentials = new NetworkCredential("", password);
-                client.DownloadProgressChanged += (sender, e) => Report(e.ProgressPercentage);
+                client.DownloadProgressChanged += (sender, e) => latestPercent = e.ProgressPercentage;
                 client.DownloadFileCompleted += Completed;
                 client.DownloadFileAsync(new Uri(remotePath), localFile);
             });
@@ -63,7 +65,7 @@ namespace DALNELIO.FileTransfer
                 byte[] contents = File.ReadAllBytes(localFilePath);
                 // From BytesSent and the known length: ProgressPercentage counts the response as the second
                 // half, and Mono leaves TotalBytesToSend unset for data.
-                client.UploadProgressChanged += (sender, e) => Report(contents.Length > 0 ? (int)(e.BytesSent * 100 / contents.Length) : 100);
+                client.UploadProgressChanged += (sender, e) => latestPercent = contents.Length > 0 ? (int)(e.BytesSent * 100 / contents.Length) : 100;
                 client.UploadDataCompleted += Completed;
                 client.UploadDataAsync(new Uri(url), "PUT", contents);
             });
@@ -78,7 +80,7 @@ namespace DALNELIO.FileTransfer
         bool Run(Action<WebClient> start)
         {
             Errors.Clear();
-            PercentComplete = 0;
+            PercentComplete = latestPercent = 0;
             cancelled = false;
             done = false;
             outcome = null;
@@ -90,8 +92,10 @@ namespace DALNELIO.FileTransfer
                     while (!done)
                     {
                         Application.DoEvents();
+                        Report(latestPercent);
                         Thread.Sleep(10);
                     }
+                    Report(latestPercent);
                 }
                 catch (Exception e)
                 {
