@@ -130,7 +130,7 @@ namespace UL2StandIn
             HttpListenerResponse response = context.Response;
             try
             {
-                string[] parts = context.Request.Url.AbsolutePath.Substring(prefixPath.Length)
+                string[] parts = context.Request.RawUrl.Substring(prefixPath.Length)
                     .Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries).Select(Uri.UnescapeDataString).ToArray();
                 if (context.Request.HttpMethod == "PUT" && parts.Length >= 4)
                 {

@@ -90,14 +90,17 @@ public class AccessorTests
         new Random(7).NextBytes(bytes);
         string local = Path.Combine(standIn.Data, "local.bin"), back = Path.Combine(standIn.Data, "back.bin");
         File.WriteAllBytes(local, bytes);
+        string named = standIn.Put("C# 100%41.txt", "named");
         using (accessor.owner = new Form())
         {
             accessor.owner.Show();
+            Assert.True(accessor.PutFile(named, "/s2/named.txt"));
             Assert.True(accessor.PutFile(local, "/s2/stored.bin"));
             Assert.True(accessor.GetFile("/s2/stored.bin", back));
         }
         Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(standIn.Data, "libraries/s2/stored.bin")));
         Assert.Equal(bytes, File.ReadAllBytes(back));
+        Assert.Equal("named", File.ReadAllText(Path.Combine(standIn.Data, "libraries/s2/named.txt")));
     }
 
     [Fact]

@@ -61,7 +61,7 @@ namespace DALNELIO.FileTransfer
             return Run(client =>
             {
                 string url = baseUrl.TrimEnd('/') + "/" + applicationName + "/" + accountId + "/" + bucketName + "/"
-                    + dirPath.Trim('/') + "/" + Path.GetFileName(localFilePath);
+                    + dirPath.Trim('/') + "/" + Uri.EscapeDataString(Path.GetFileName(localFilePath));
                 byte[] contents = File.ReadAllBytes(localFilePath);
                 // From BytesSent and the known length: ProgressPercentage counts the response as the second
                 // half, and Mono leaves TotalBytesToSend unset for data.
