@@ -171,8 +171,9 @@ namespace UL2StandIn
                 File.Copy(from, to, true);
                 return;
             }
+            string[] entries = Directory.GetFileSystemEntries(from);
             Directory.CreateDirectory(to);
-            foreach (string entry in Directory.GetFileSystemEntries(from))
+            foreach (string entry in entries)
                 CopyEntry(entry, Path.Combine(to, Path.GetFileName(entry)));
         }
 

@@ -79,6 +79,8 @@ public class AccessorTests
         Assert.True(accessor.DeleteFile("/t1/f.txt"));
         Assert.True(accessor.DeleteDirectory("/t1/work/inner"));
         standIn.Put("libraries/t1/work/again/h.txt", "h");
+        Assert.True(accessor.Copy("/t1/work", "/t1/work/copy"));
+        Assert.Equal(new[] { "again" }, Directory.GetDirectories(Path.Combine(standIn.Data, "libraries/t1/work/copy")).Select(Path.GetFileName));
         Assert.True(accessor.DeleteDirectory("/t1/work", true));
         Assert.False(accessor.Exists("/t1/work") || accessor.Exists("/t1/f.txt"));
     }
