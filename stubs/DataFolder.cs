@@ -166,6 +166,8 @@ namespace UL2StandIn
 
         public static void CopyEntry(string from, string to)
         {
+            if (from == to)
+                return;
             if (File.Exists(from))
             {
                 File.Copy(from, to, true);

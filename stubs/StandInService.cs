@@ -104,7 +104,7 @@ namespace UL2StandIn
         {
             string source = data.Existing(member, from, true);
             string target = Target(member, to, overwriteIfExists);
-            if (File.Exists(target) || Directory.Exists(target))
+            if (target != source && (File.Exists(target) || Directory.Exists(target)))
                 DataFolder.DeleteEntry(target);
             if (Directory.Exists(source))
                 Directory.Move(source, target);
@@ -320,7 +320,9 @@ namespace UL2StandIn
                 if (folder.Length > 0)
                     Directory.CreateDirectory(data.Resolve(r.userMemberId, owner, folder, true));
                 var node = new FileSystemNode { ownerMemberId = owner, relativePath = folder.Length > 0 ? folder + "/" + name : name };
-                File.Copy(source, Target(r.userMemberId, node, r.overwriteIfExists), true);
+                string target = Target(r.userMemberId, node, r.overwriteIfExists);
+                if (target != source)
+                    File.Copy(source, target, true);
                 written.Add(DataFolder.Display(owner, node.relativePath));
             }
             return new copyToMultipleDestinationsResponse { @return = written.ToArray() };

@@ -37,6 +37,8 @@ public class ServiceTests
         Assert.Equal(new[] { "/s1/hand-out/a.txt", "/s2/hand-out/a.txt" },
             client.copyToMultipleDestinations("t1", Node("s1", "paths/a.txt"), null, "hand-out", new[] { "s1", "s2" }, copyToMultipleRequestAnnotationType.NOT_SET, false));
         Assert.Equal("abc", File.ReadAllText(Path.Combine(standIn.Data, "libraries/s2/hand-out/a.txt")));
+        Assert.Equal(new[] { "/s1/paths/a.txt" }, client.copyToMultipleDestinations("t1", Node("s1", "paths/a.txt"), null, "paths", new[] { "s1" }, copyToMultipleRequestAnnotationType.NOT_SET, true));
+        Assert.Equal("abc", File.ReadAllText(Path.Combine(standIn.Data, "libraries/s1/paths/a.txt")));
     }
 
     [Fact]
@@ -97,8 +99,11 @@ public class ServiceTests
         Assert.Equal(5, client.computeStatsByGUID("t1", guid).size);
         Assert.EndsWith("/files/s1/guid/doc.kes", client.getFileDownloadLocationByGUID("t1", guid));
         Assert.Equal("documents/" + guid + "/doc.kes", client.getDocumentCachePathByGUID(guid));
+        client.copyByGUID("t1", guid, Node("s1", "guid/doc.kes"), true);
         client.copyByGUID("t1", guid, Node("s1", "guid/copy.kes"), false);
         client.moveByGUID("t1", guid, Node("s1", "guid/moved.kes"), false);
+        client.moveByGUID("t1", guid, Node("s1", "guid/moved.kes"), true);
+        Assert.Equal("12345", File.ReadAllText(Path.Combine(standIn.Data, "libraries/s1/guid/moved.kes")));
         Assert.Equal("guid/moved.kes", client.getGUIDData(guid).relativePath);
         Assert.Equal(guid, client.updateGUID(guid, "s1", "guid/copy.kes"));
         Assert.Equal("guid/copy.kes", client.getGUIDData(guid).relativePath);
