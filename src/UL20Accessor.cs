@@ -174,11 +174,14 @@ namespace DALNELIO
 
         public bool DeleteDirectory(string path, bool bRecursive)
         {
-            DirectoryContents contents = null;
-            if (!bRecursive && !Call(() => contents = client.listDirectoryContents(AccessKey, Node(path))))
-                return false;
-            if (!bRecursive && contents.directories.Length + contents.files.Length > 0)
-                return Fail("FileSystemProblem", "The folder is not empty: " + path);
+            if (!bRecursive)
+            {
+                DirectoryContents contents = null;
+                if (!Call(() => contents = client.listDirectoryContents(AccessKey, Node(path))))
+                    return false;
+                if (contents.directories.Length + contents.files.Length > 0)
+                    return Fail("FileSystemProblem", "The folder is not empty: " + path);
+            }
             return Call(() => client.delete(AccessKey, Node(path)));
         }
 
